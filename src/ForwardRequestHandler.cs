@@ -15,17 +15,17 @@ namespace Sylabex.Teaching
         public override void Handle(HttpListenerContext ctx)
         {
             // For a path such as /forward/30/, Segments is "/", "forward/", "30/", so segment two
-            // is "30/".
+            // is "30/" and its slash is stripped.
             String x = null;
             if (ctx.Request.Url.Segments.Length >= 3)
-                x = ctx.Request.Url.Segments[2];
+                x = ctx.Request.Url.Segments[2].Replace("/", "");
 
             Int32 v = 0;
 
             try
             {
-                // A trailing slash makes TryParse fail, so nothing moves. Only a bare number such
-                // as /forward/30 is applied.
+                // /forward/30 and /forward/30/ both move 30 seconds on; a segment that is not a
+                // number moves nothing.
                 if (Int32.TryParse(x, out v))
                 {
                     Player.Forward(v);

@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Net;
 using System.Web;
 using System.Net.Sockets;
@@ -80,7 +81,7 @@ namespace Sylabex.Teaching
             TcpClient client = new TcpClient();
             try
             {
-                client.Connect("www.baidu.com", 80);
+                client.Connect(ConfigurationManager.AppSettings["AddressProbeHost"], int.Parse(ConfigurationManager.AppSettings["AddressProbePort"]));
                 address = ((System.Net.IPEndPoint)client.Client.LocalEndPoint).Address.ToString();
                 client.Close();
             }

@@ -20,7 +20,9 @@ namespace Sylabex.Teaching
 
         public override void Handle(HttpListenerContext ctx)
         {
-            string filePath = HttpUtility.ParseQueryString(ctx.Request.Url.Query).Get("src");
+            // Read from the request itself: under Mono, System.Web's HttpUtility swaps the process
+            // over to web configuration, and the app's settings and service endpoint are lost.
+            string filePath = ctx.Request.QueryString.Get("src");
             try
             {
                 if (!string.IsNullOrEmpty(filePath))

@@ -16,7 +16,7 @@ namespace Sylabex.Teaching
             string volStr = null;
 
             if (ctx.Request.Url.Segments.Length >= 3)
-                volStr = ctx.Request.Url.Segments[2];
+                volStr = ctx.Request.Url.Segments[2].Replace("/", "");
 
             int vol = 0;
             try {

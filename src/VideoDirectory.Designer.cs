@@ -51,6 +51,7 @@ namespace Sylabex.Teaching
             this.PaletteMode = ComponentFactory.Krypton.Toolkit.PaletteMode.ProfessionalSystem;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "标准教学视频(双击播放)";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.VideoDirectory_FormClosing);
             this.Load += new System.EventHandler(this.VideoDirectory_Load);
             this.ResumeLayout(false);
 

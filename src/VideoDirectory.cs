@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Configuration;
 using System.Windows.Forms;
 
 namespace Sylabex.Teaching
@@ -8,22 +9,44 @@ namespace Sylabex.Teaching
     /// </summary>
     public partial class VideoDirectory : BaseView
     {
+        private HttpServerProvider httpServer = new HttpServerProvider();
+        private FireWallProvider fireWall = new FireWallProvider();
+
         public VideoDirectory()
         {
             InitializeComponent();
         }
 
         /// <summary>
-        /// Loads the videos in the background, with the progress overlay on until they are listed.
+        /// Starts the remote control (the playback view, the firewall rule and the server), then
+        /// loads the videos in the background, with the progress overlay on until they are listed.
         /// </summary>
         private void VideoDirectory_Load(object sender, EventArgs e)
         {
             this.SetProgressOn();
+
+            new VideoPlayView().Show();
+            int servPort = int.Parse(ConfigurationManager.AppSettings["ServPort"]);
+            this.fireWall.ProductName = Application.ProductName;
+            if (!this.fireWall.IsRuleExist(this.fireWall.ProductName))
+            {
+                this.fireWall.AddRule(this.fireWall.ProductName, servPort);
+            }
+            this.httpServer.Serv(servPort);
+
+            // Started after the settings are read on this thread: Mono's first configuration read
+            // is not safe from two threads at once.
             BackgroundWorker loader = new BackgroundWorker();
             loader.DoWork += (s, args) => args.Result = WebService.RetrieveBindList("StandVideo");
             loader.RunWorkerCompleted += this.Loader_RunWorkerCompleted;
             loader.RunWorkerCompleted += this.SetProgressOff;
             loader.RunWorkerAsync();
+        }
+
+        private void VideoDirectory_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            this.httpServer.Dispose();
+            this.fireWall.DeleteRule(this.fireWall.ProductName);
         }
 
         private void Loader_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)

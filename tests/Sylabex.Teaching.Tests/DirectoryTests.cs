@@ -16,34 +16,27 @@ namespace Sylabex.Teaching.Tests
             Ui.Run(() =>
             {
                 VideoDirectory directory = new VideoDirectory();
-                try
-                {
-                    directory.Show();
-                    ProgressTip overlay = directory.Controls.OfType<ProgressTip>().Single();
-                    Assert.True(overlay.Visible);
-                    ListView list = Ui.Find<ListView>(directory, "videoList");
-                    Ui.PumpUntil(() => list.Items.Count > 0);
-                    Assert.False(overlay.Visible);
-                    Assert.Equal(new[] { "小星星", "认识颜色", "洗手歌" }, list.Items.Cast<ListViewItem>().Select(i => i.Text));
+                directory.Show();
+                ProgressTip overlay = directory.Controls.OfType<ProgressTip>().Single();
+                Assert.True(overlay.Visible);
+                ListView list = Ui.Find<ListView>(directory, "videoList");
+                Ui.PumpUntil(() => list.Items.Count > 0);
+                Assert.False(overlay.Visible);
+                Assert.Equal(new[] { "小星星", "认识颜色", "洗手歌" }, list.Items.Cast<ListViewItem>().Select(i => i.Text));
 
-                    list.Items[1].Selected = true;
-                    string url = null;
-                    Ui.InModalLoop(() =>
-                    {
-                        StandVideoPlay play = Ui.OpenBesides(directory) as StandVideoPlay;
-                        if (play == null) return false;
-                        url = Ui.Find<AxWindowsMediaPlayer>(play, "videoPlayer").URL;
-                        play.Close();
-                        return true;
-                    });
-                    typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                        .Invoke(list, new object[] { EventArgs.Empty });
-                    Assert.Equal("videos/colours.mp4", url);
-                }
-                finally
+                list.Items[1].Selected = true;
+                string url = null;
+                Ui.InModalLoop(() =>
                 {
-                    directory.Close();
-                }
+                    StandVideoPlay play = Ui.Open<StandVideoPlay>();
+                    if (play == null || !play.Visible) return false;
+                    url = Ui.Find<AxWindowsMediaPlayer>(play, "videoPlayer").URL;
+                    play.Close();
+                    return true;
+                });
+                typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(list, new object[] { EventArgs.Empty });
+                Assert.Equal("videos/colours.mp4", url);
             });
         }
     }

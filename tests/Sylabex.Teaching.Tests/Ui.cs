@@ -23,7 +23,10 @@ namespace Sylabex.Teaching.Tests
             thread.Start();
         }
 
-        /// <summary>Runs a test's window work on the one thread that all the tests' windows live on.</summary>
+        /// <summary>
+        /// Runs a test's window work on the one thread that all the tests' windows live on, and
+        /// closes the windows it left open.
+        /// </summary>
         public static void Run(Action test)
         {
             Exception error = null;
@@ -33,7 +36,11 @@ namespace Sylabex.Teaching.Tests
                 {
                     try { test(); }
                     catch (Exception ex) { error = ex; }
-                    finally { done.Set(); }
+                    finally
+                    {
+                        foreach (Form form in Application.OpenForms.Cast<Form>().ToList()) form.Close();
+                        done.Set();
+                    }
                 });
                 done.Wait();
             }
@@ -61,6 +68,12 @@ namespace Sylabex.Teaching.Tests
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
             timer.Tick += (s, e) => { if (step()) timer.Dispose(); };
             timer.Start();
+        }
+
+        /// <summary>The open form of type T, or null.</summary>
+        public static T Open<T>() where T : Form
+        {
+            return Application.OpenForms.OfType<T>().FirstOrDefault();
         }
 
         /// <summary>The visible form other than the given one, or null.</summary>
