@@ -66,7 +66,7 @@ namespace Sylabex.Teaching
         }
 
         /// <summary>
-        /// Builds a comma-separated column list and skips a name that looks present already. For
+        /// Builds a comma-separated column list and skips a name that is present already. For
         /// example, "a" then "b" then "a" gives "a,b".
         /// </summary>
         public void AddCol(string col)
@@ -77,9 +77,8 @@ namespace Sylabex.Teaching
             }
             else
             {
-                // The check is by substring, so adding "id" after "pid,x" is skipped because
-                // "pid,x" contains "id,".
-                if (this.col != col && !this.col.Contains("," + col) && !this.col.Contains(col + ","))
+                // Whole names are compared, so "id" after "pid,x" is added.
+                if (!this.col.Split(',').Contains(col))
                 {
 
                     this.col = string.Format("{0},{1}", this.col, col);

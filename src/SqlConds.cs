@@ -49,9 +49,8 @@ namespace Sylabex.Teaching
         {
             this.rc_opt = "";
             this.rc_conds = new List<object>();
-            // The untyped Json.NET overload gives JObject, not Dictionary, so Convert's cast
-            // leaves wCondition null.
-            object obj = JsonConvert.DeserializeObject(jsonStr);
+            // JavaScriptSerializer gives the dictionaries and arrays that Convert reads.
+            object obj = new JavaScriptSerializer().DeserializeObject(jsonStr);
             if (obj != null)
             {
                 this.Convert(obj, this);
@@ -94,7 +93,7 @@ namespace Sylabex.Teaching
                 && wCondition["RC_CONDS"] != null
                 && !string.IsNullOrEmpty(wCondition["RC_CONDS"].ToString()))
             {
-                List<object> Collection = wCondition["RC_CONDS"] as List<object>;
+                IEnumerable<object> Collection = wCondition["RC_CONDS"] as IEnumerable<object>;
                 foreach (object value in Collection)
                 {
                     Dictionary<string, object> rcCondition = value as Dictionary<string, object>;

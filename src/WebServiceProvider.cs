@@ -38,9 +38,13 @@ namespace Sylabex.Teaching
         /// 获取指定班级学生信息
         /// </summary>
         /// <param name="sClassId"></param>
-        public static void GetChildListByClassId(string sClassId)
+        public static BindList GetChildListByClassId(string sClassId)
         {
+            SqlConds sqlConds = new SqlConds();
 
+            sqlConds.Add("gc_id", sClassId);
+
+            return WebService.RetrieveBindList("Child", sqlConds);
         }
     }
 }
