@@ -24,11 +24,15 @@ if ! (echo > /dev/tcp/127.0.0.1/18088) 2>/dev/null; then
   # The tests stop it; a start leaves it serving, for the next start too.
   [[ $mode == start ]] || pids+=($!)
 fi
+xsocket=
 if [[ -z ${DISPLAY:-} ]]; then
   Xvfb :77 -screen 0 1280x800x24 -nolisten tcp & pids+=($!)
-  export DISPLAY=:77
+  export DISPLAY=:77 xsocket=/tmp/.X11-unix/X77
 fi
-for _ in $(seq 50); do (echo > /dev/tcp/127.0.0.1/18088) 2>/dev/null && break; sleep 0.2; done
+for _ in $(seq 50); do
+  (echo > /dev/tcp/127.0.0.1/18088) 2>/dev/null && [[ -z $xsocket || -e $xsocket ]] && break
+  sleep 0.2
+done
 export PATH="$PWD/stubs:$PATH"
 
 case $mode in
