@@ -1,7 +1,8 @@
 #!/usr/bin/env bash
 # Builds Sylabex.Teaching with its stand-ins, starts the data server stand-in (and Xvfb where there is
 # no display), then runs the tests (`bash run.sh test`) or starts the program (`bash run.sh start`),
-# and stops what it started. Installs Mono, Xvfb and espeak-ng from Debian's packages when missing.
+# and stops what it started (a start leaves the data server serving). Installs Mono, Xvfb, xauth
+# and espeak-ng from Debian's packages when missing.
 set -euo pipefail
 cd "$(dirname "$0")"
 mode=${1:?usage: bash run.sh test|start}

@@ -10,7 +10,6 @@ namespace SpeechLib
     [Flags]
     public enum SpeechVoiceSpeakFlags
     {
-        SVSFDefault = 0,
         SVSFlagsAsync = 1
     }
 
