@@ -13,6 +13,7 @@ namespace AxWMPLib
 
         public AxWindowsMediaPlayer()
         {
+            this.SetStyle(ControlStyles.ResizeRedraw, true);
             this.BackColor = Color.Black;
             this.ForeColor = Color.White;
             this.Ctlcontrols = new PlayerControls(this);
