@@ -71,6 +71,18 @@ namespace Sylabex.Teaching.Tests
         }
 
         [Fact]
+        public void CheckColumnsGivesEveryRowEachColumn()
+        {
+            BindList rows = new BindList { new BindItem { { "a", 1 } }, new BindItem { { "b", 2 } } };
+
+            rows.CheckColumns();
+
+            Assert.Equal("", rows[0]["b"]);
+            Assert.Equal("", rows[1]["a"]);
+            Assert.Equal(1, rows[0]["a"]);
+        }
+
+        [Fact]
         public void AddColComparesWholeNames()
         {
             OptTable table = new OptTable("Child");
