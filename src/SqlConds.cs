@@ -62,8 +62,8 @@ namespace Sylabex.Teaching
         /// <param name="obj">序列化条件对象</param>
         public SqlConds(object obj)
         {
-            // rc_conds stays null when obj is null, and the Add(SqlConds) and Add(SqlCond)
-            // overloads then throw.
+            this.rc_opt = "";
+            this.rc_conds = new List<object>();
             if (obj != null)
             {
                 this.Convert(obj, this);
@@ -93,7 +93,8 @@ namespace Sylabex.Teaching
                 && wCondition["RC_CONDS"] != null
                 && !string.IsNullOrEmpty(wCondition["RC_CONDS"].ToString()))
             {
-                IEnumerable<object> Collection = wCondition["RC_CONDS"] as IEnumerable<object>;
+                // Non-generic, so an object[] and an ArrayList are both read.
+                System.Collections.IEnumerable Collection = wCondition["RC_CONDS"] as System.Collections.IEnumerable;
                 foreach (object value in Collection)
                 {
                     Dictionary<string, object> rcCondition = value as Dictionary<string, object>;

@@ -1,4 +1,6 @@
+using System.Collections.Generic;
 using System.Linq;
+using System.Web.Script.Serialization;
 using Newtonsoft.Json;
 using Xunit;
 
@@ -68,6 +70,13 @@ namespace Sylabex.Teaching.Tests
             Assert.Equal("{\"RC_OPT\":\"or\",\"RC_CONDS\":[{\"FN\":\"a\",\"LC_OPT\":\"=\",\"VAL\":1,\"DATATYPE\":null},"
                 + "{\"RC_OPT\":\"and\",\"RC_CONDS\":[{\"FN\":\"b\",\"LC_OPT\":\"like\",\"VAL\":\"x%\",\"DATATYPE\":null}]}]}",
                 JsonConvert.SerializeObject(conds));
+
+            // A server object: the typed deserializer gives ArrayLists, and a group comes first.
+            object server = new JavaScriptSerializer().Deserialize<Dictionary<string, object>>(
+                "{\"RC_OPT\":\"or\",\"RC_CONDS\":[{\"RC_OPT\":\"and\",\"RC_CONDS\":[{\"FN\":\"b\",\"LC_OPT\":\"=\",\"VAL\":2}]}]}");
+            SqlConds fromServer = new SqlConds(server);
+            Assert.Equal("or", fromServer.RC_OPT);
+            Assert.Equal("b", ((SqlCond)((SqlConds)fromServer.RC_CONDS[0]).RC_CONDS[0]).FN);
         }
 
         [Fact]
