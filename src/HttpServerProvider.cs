@@ -87,6 +87,7 @@ namespace Sylabex.Teaching
             }
             catch
             {
+                client.Close();
             }
             return address;
         }
