@@ -14,13 +14,13 @@ namespace Sylabex.Teaching
         {
             RegisterHandler();
             
-            string baseDir = GetAddress();
+            string address = GetAddress();
 
-            if (string.IsNullOrEmpty(baseDir)) return;
+            if (string.IsNullOrEmpty(address)) return;
 
             httpListener = new HttpListener();
             httpListener.AuthenticationSchemes = AuthenticationSchemes.Anonymous;
-            httpListener.Prefixes.Add(string.Format("http://{0}:{1}/", baseDir, servPort));
+            httpListener.Prefixes.Add(string.Format("http://{0}:{1}/", address, servPort));
             httpListener.Start();
             httpListener.BeginGetContext(new AsyncCallback(requestWait), null);
         }
@@ -58,14 +58,14 @@ namespace Sylabex.Teaching
 
             HttpListenerContext hlc = httpListener.EndGetContext(iar);
             httpListener.BeginGetContext(new AsyncCallback(requestWait), null);
-            string contorl = string.Empty;
+            string control = string.Empty;
             string action = defaultAction;
             if (hlc.Request.Url.Segments.Length < 2)
-                contorl = defaultControl;
+                control = defaultControl;
             else
-                contorl = hlc.Request.Url.Segments[1].Replace("/", "");
+                control = hlc.Request.Url.Segments[1].Replace("/", "");
 
-            IRequestHandler handler = RequestHandlerFactory.Instance.Get(contorl);
+            IRequestHandler handler = RequestHandlerFactory.Instance.Get(control);
             if (handler == null)
             {
                 hlc.Response.Close();
