@@ -26,10 +26,10 @@ namespace Sylabex.Teaching
         /// <summary>
         /// 规则是否已经存在
         /// </summary>
-        public bool IsRuleExist(string sProduceName)
+        public bool IsRuleExist(string sProductName)
         { 
             // An invariant culture keeps the format independent of the user's locale.
-            string sArg = string.Format(System.Globalization.CultureInfo.InvariantCulture, CM_SHOWRULE, SafeRuleName(sProduceName));
+            string sArg = string.Format(System.Globalization.CultureInfo.InvariantCulture, CM_SHOWRULE, SafeRuleName(sProductName));
 
 
             string sOutput = this.Execute(sArg);
@@ -51,12 +51,12 @@ namespace Sylabex.Teaching
         /// 创建防火墙入站规则
         /// </summary>
         /// <param name="sProductName"></param>
-        /// <param name="sPort"></param>
-        public void AddRule(string sProductName, int sPort)
+        /// <param name="port"></param>
+        public void AddRule(string sProductName, int port)
         { 
             // The rule allows inbound TCP on the port for every profile. Running this again with
             // the same name adds a second rule.
-            string sArg=string.Format(System.Globalization.CultureInfo.InvariantCulture, CM_ADDRULE, SafeRuleName(sProductName),sPort);
+            string sArg=string.Format(System.Globalization.CultureInfo.InvariantCulture, CM_ADDRULE, SafeRuleName(sProductName),port);
 
             string sOutput = this.Execute(sArg);
 
