@@ -16,19 +16,19 @@ namespace Sylabex.Teaching
         {
             // For a path such as /forward/30/, Segments is "/", "forward/", "30/", so segment two
             // is "30/" and its slash is stripped.
-            String x = null;
+            String secondsStr = null;
             if (ctx.Request.Url.Segments.Length >= 3)
-                x = ctx.Request.Url.Segments[2].Replace("/", "");
+                secondsStr = ctx.Request.Url.Segments[2].Replace("/", "");
 
-            Int32 v = 0;
+            Int32 seconds = 0;
 
             try
             {
                 // /forward/30 and /forward/30/ both move 30 seconds on; a segment that is not a
                 // number moves nothing.
-                if (Int32.TryParse(x, out v))
+                if (Int32.TryParse(secondsStr, out seconds))
                 {
-                    Player.Forward(v);
+                    Player.Forward(seconds);
                 }
             }
             catch

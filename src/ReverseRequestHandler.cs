@@ -13,16 +13,16 @@ namespace Sylabex.Teaching
 
         public override void Handle(HttpListenerContext ctx)
         {
-            string volStr = null;
+            string secondsStr = null;
 
             if (ctx.Request.Url.Segments.Length >= 3)
-                volStr = ctx.Request.Url.Segments[2].Replace("/", "");
+                secondsStr = ctx.Request.Url.Segments[2].Replace("/", "");
 
-            int vol = 0;
+            int seconds = 0;
             try {
-                if (int.TryParse(volStr, out vol))
+                if (int.TryParse(secondsStr, out seconds))
                 {
-                    Player.Reverse(vol);
+                    Player.Reverse(seconds);
                 }
             }
             catch { }
