@@ -25,7 +25,7 @@ namespace Sylabex.Teaching
         /// <summary>
         /// Returns a list; callers read the value from the first row, if there is one.
         /// </summary>
-        public static BindList GetAttanceServerAddress()
+        public static BindList GetAttendanceServerAddress()
         {
             SqlConds sqlConds = new SqlConds();
 

@@ -50,7 +50,7 @@ namespace Sylabex.Teaching.Tests
         public void ProviderGivesTheClassesTheAttendanceServerAndAClassesChildren()
         {
             Assert.Equal(new[] { "2", "1", "4" }, WebServiceProvider.GetClassList().Select(c => c["gc_id"]));
-            Assert.Equal("127.0.0.1", WebServiceProvider.GetAttanceServerAddress().Single()["param_value"]);
+            Assert.Equal("127.0.0.1", WebServiceProvider.GetAttendanceServerAddress().Single()["param_value"]);
             Assert.Equal(new[] { "王小明", "李乐乐" }, WebServiceProvider.GetChildListByClassId("1").Select(c => c["ch_name"]));
         }
     }
